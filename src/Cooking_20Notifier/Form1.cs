@@ -64,7 +64,7 @@ namespace Cooking_Notifier
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            double M = Math.Truncate(Convert.ToDouble((timerValue - count) / 60));
+            double M = (timerValue - count) / 60;
             double S = (timerValue - count) - M * 60;
             remainingTimeLabel.Text = M + " мин. " + S + " сек. ";
             count += 1;
@@ -91,7 +91,7 @@ namespace Cooking_Notifier
 
         private void PlaySound()
         {
-            SoundPlayer player = new SoundPlayer(Application.StartupPath.ToString() + @"\sound.wav");
+            SoundPlayer player = new SoundPlayer(Application.StartupPath + @"\sound.wav");
             player.Play();
         }
     }
